@@ -1,3 +1,4 @@
+using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media.Animation;
@@ -10,6 +11,8 @@ namespace HalloWelt
         {
             // Must run first; it builds TextBlock1 from Page1.xaml before use.
             this.InitializeComponent();
+            TextBlock1.Text = "Hallo Welt";
+            TextBlock1.BeginAnimation(TextBlock.OpacityProperty, new DoubleAnimation(0, 1, new Duration(TimeSpan.FromSeconds(2))));
         }
     }
 }
