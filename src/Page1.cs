@@ -11,8 +11,8 @@ namespace HalloWelt
         {
             // Must run first; it builds TextBlock1 from Page1.xaml before use.
             this.InitializeComponent();
-            TextBlock1.Text = "Hallo Welt";
-            TextBlock1.BeginAnimation(TextBlock.OpacityProperty, new DoubleAnimation(0, 1, new Duration(TimeSpan.FromSeconds(2))));
+            this.TextBlock1.Text = "Hallo Welt";
+            this.TextBlock1.BeginAnimation(TextBlock.OpacityProperty, new DoubleAnimation(0, 1, new Duration(TimeSpan.FromSeconds(2))));
         }
     }
 }
